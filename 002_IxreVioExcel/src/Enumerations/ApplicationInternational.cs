@@ -1,0 +1,55 @@
+namespace IxreVio.Excel.Enumerations
+{
+    /// <summary>
+    /// Keys for the application's International settings; the numbers are passed on as they are and
+    /// must keep their values.
+    /// </summary>
+    public enum ApplicationInternational
+    {
+        xlCountryCode = 1,
+        xlCountrySetting = 2,
+        xlDecimalSeparator = 3,
+        xlThousandsSeparator = 4,
+        xlListSeparator = 5,
+        xlUpperCaseRowLetter = 6,
+        xlUpperCaseColumnLetter = 7,
+        xlLowerCaseRowLetter = 8,
+        xlLowerCaseColumnLetter = 9,
+        xlLeftBracket = 10,
+        xlRightBracket = 11,
+        xlLeftBrace = 12,
+        xlRightBrace = 13,
+        xlColumnSeparator = 14,
+        xlRowSeparator = 15,
+        xlAlternateArraySeparator = 16,
+        xlDateSeparator = 17,
+        xlTimeSeparator = 18,
+        xlYearCode = 19,
+        xlMonthCode = 20,
+        xlDayCode = 21,
+        xlHourCode = 22,
+        xlMinuteCode = 23,
+        xlSecondCode = 24,
+        xlCurrencyCode = 25,
+        xlGeneralFormatName = 26,
+        xlCurrencyDigits = 27,
+        xlCurrencyNegative = 28,
+        xlNoncurrencyDigits = 29,
+        xlMonthNameChars = 30,
+        xlWeekdayNameChars = 31,
+        xlDateOrder = 32,
+        xl24HourClock = 33,
+        xlNonEnglishFunctions = 34,
+        xlMetric = 35,
+        xlCurrencySpaceBefore = 36,
+        xlCurrencyBefore = 37,
+        xlCurrencyMinusSign = 38,
+        xlCurrencyTrailingZeros = 39,
+        xlCurrencyLeadingZeros = 40,
+        xlMonthLeadingZero = 41,
+        xlDayLeadingZero = 42,
+        xl4DigitYears = 43,
+        xlMDY = 44,
+        xlTimeLeadingZero = 45,
+    }
+}

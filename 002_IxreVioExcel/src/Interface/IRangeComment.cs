@@ -1,0 +1,10 @@
+namespace IxreVio.Excel.Interface
+{
+    /// <summary>
+    /// Comment attached to a cell; only its text is exposed.
+    /// </summary>
+    public interface IRangeComment
+    {
+        string Text { get; }
+    }
+}
