@@ -21,16 +21,26 @@ namespace IxreVio.Excel
 
         public ExcelApplication()
         {
-            // Creates the instance through COM by its class id, so no running instance is attached
-            // to.
-            Type type = Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046"));
-            _excel = (Excel.Application)Activator.CreateInstance(type);
+            // Creates a new instance, so no running instance is attached to.
+            _excel = new Excel.Application();
+            _excel.WorkbookOpen += _excel_WorkbookOpen;
+            _excel.WorkbookActivate += _excel_WorkbookActivate;
+            _excel.SheetActivate += _excel_SheetActivate;
+            _excel.WorkbookBeforeClose += _excel_WorkbookBeforeClose;
             _excel.WindowState = Excel.XlWindowState.xlNormal;
             // The process id is read from the main window handle; it is what QuitExcelInternal
             // later waits on and kills.
             GetWindowThreadProcessId(new IntPtr(_excel.Hwnd), out int processID);
             _process = Process.GetProcessById(processID);
             IsBackStageVisible = false;
+        }
+
+        /// <summary>
+        /// Wraps an instance that another object already holds; this wrapper owns no process.
+        /// </summary>
+        public ExcelApplication(Excel.Application excel)
+        {
+            _excel = excel;
         }
 
         public bool IsBackStageVisible { get; set; }
@@ -177,6 +187,18 @@ namespace IxreVio.Excel
                 
            }
         
+
+        public IWorksheet GetWorksheet(string worksheetName)
+        {
+            if (_excel.ActiveWorkbook == null)
+                return NullWorksheet.Instance;
+            foreach (Excel.Worksheet sheet in _excel.ActiveWorkbook.Worksheets)
+            {
+                if (sheet.Name == worksheetName)
+                    return new WorksheetWrapper(sheet);
+            }
+            return NullWorksheet.Instance;
+        }
 
         public IWorksheetList Worksheets
         {

@@ -66,6 +66,13 @@ namespace IxreVio.Excel
 
         private readonly ExcelOffice.Worksheet _sheet;
 
+        public WorksheetWrapper(ExcelOffice.Worksheet sheet)
+        {
+            _sheet = sheet;
+            _sheet.Change += _sheet_Change;
+            _sheet.SelectionChange += _sheet_SelectionChange;
+        }
+
         private void _sheet_SelectionChange(ExcelOffice.Range range)
         {
             if (SelectionChanged != null)
@@ -92,6 +99,16 @@ namespace IxreVio.Excel
         public void Select()
         {
             _sheet.Select();
+        }
+
+        public IExcelRange GetRange(string adress1, string adress2)
+        {
+            return new RangeWrapper(_sheet.Range[adress1, adress2]);
+        }
+
+        public IExcelRange GetRange(string rangeName)
+        {
+            return new RangeWrapper(_sheet.Range[rangeName]);
         }
 
         /// <summary>

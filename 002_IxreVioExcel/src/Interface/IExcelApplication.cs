@@ -1,6 +1,5 @@
 using System;
 using IxreVio.Excel.Enumerations;
-using IxreVio.Excel.Interface.IxreVio.Excel.Interface;
 
 namespace IxreVio.Excel.Interface
 {

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace IxreVio.Excel.Interface.IxreVio.Excel.Interface
+namespace IxreVio.Excel.Interface
 {
     /// <summary>
     /// The open workbooks; Add creates a new empty one.
