@@ -22,6 +22,7 @@ namespace Microsoft.Office.Interop.Excel
             Book = book;
             FullName = fullName;
             _readOnly = readOnly;
+            _activeSheet = Sheet(book.Worksheets.FirstOrDefault(sheet => sheet.TabActive) ?? book.Worksheet(1));
         }
 
         internal XLWorkbook Book { get; }
@@ -40,7 +41,7 @@ namespace Microsoft.Office.Interop.Excel
 
         public dynamic CustomDocumentProperties => new DocumentProperties(this);
 
-        internal Worksheet ActiveSheet => _activeSheet ?? Sheet(Book.Worksheets.First());
+        internal Worksheet ActiveSheet => _activeSheet;
 
         public void Activate()
         {
@@ -144,7 +145,7 @@ namespace Microsoft.Office.Interop.Excel
             return sheet;
         }
 
-        public IEnumerator GetEnumerator() => _workbook.Book.Worksheets.Select(_workbook.Sheet).ToArray().GetEnumerator();
+        public IEnumerator GetEnumerator() => _workbook.Book.Worksheets.OrderBy(sheet => sheet.Position).Select(_workbook.Sheet).ToArray().GetEnumerator();
     }
 
     public class Names : IEnumerable
