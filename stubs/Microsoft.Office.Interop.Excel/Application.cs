@@ -45,7 +45,8 @@ namespace Microsoft.Office.Interop.Excel
 
         public Application()
         {
-            _process = Process.Start(new ProcessStartInfo("sleep", "infinity") { UseShellExecute = false });
+            // Ends by itself when the program that started it ends, so none is left behind.
+            _process = Process.Start(new ProcessStartInfo("tail", $"--pid={Environment.ProcessId} -f /dev/null") { UseShellExecute = false });
             Workbooks = new Workbooks(this);
         }
 
