@@ -37,13 +37,20 @@ namespace IxreVio.Excel.Tests
         [Fact]
         public void SeparatorsFollowTheCurrentCulture()
         {
+            var culture = CultureInfo.CurrentCulture;
             CultureInfo.CurrentCulture = new CultureInfo("de-DE");
-
-            Assert.Equal(",", Excel.DecimalSeparator);
-            Assert.Equal(".", Excel.ThousandsSeparator);
-            Assert.True(Excel.UseSystemSeparators);
-            Assert.Equal(",", Excel.GetInternational(ApplicationInternational.xlDecimalSeparator));
-            Assert.Equal(";", Excel.GetInternational(ApplicationInternational.xlListSeparator));
+            try
+            {
+                Assert.Equal(",", Excel.DecimalSeparator);
+                Assert.Equal(".", Excel.ThousandsSeparator);
+                Assert.True(Excel.UseSystemSeparators);
+                Assert.Equal(",", Excel.GetInternational(ApplicationInternational.xlDecimalSeparator));
+                Assert.Equal(";", Excel.GetInternational(ApplicationInternational.xlListSeparator));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
         }
 
         [Fact]
