@@ -40,7 +40,6 @@ namespace Microsoft.Office.Interop.Excel
     public class Application
     {
         private readonly Process _process;
-        private Workbook _activeWorkbook;
         private Action _undo;
 
         public Application()
@@ -62,15 +61,15 @@ namespace Microsoft.Office.Interop.Excel
 
         public Workbooks Workbooks { get; }
 
-        public Workbook ActiveWorkbook => _activeWorkbook;
+        public Workbook ActiveWorkbook { get; private set; }
 
-        public dynamic ActiveSheet => _activeWorkbook?.ActiveSheet;
+        public dynamic ActiveSheet => ActiveWorkbook?.ActiveSheet;
 
-        public Sheets Worksheets => _activeWorkbook?.Worksheets;
+        public Sheets Worksheets => ActiveWorkbook?.Worksheets;
 
-        public Range ActiveCell => _activeWorkbook?.ActiveSheet.ActiveCell;
+        public Range ActiveCell => ActiveWorkbook?.ActiveSheet.ActiveCell;
 
-        public dynamic Selection => _activeWorkbook?.ActiveSheet.Selection;
+        public dynamic Selection => ActiveWorkbook?.ActiveSheet.Selection;
 
         public WorksheetFunction WorksheetFunction { get; } = new WorksheetFunction();
 
@@ -145,11 +144,6 @@ namespace Microsoft.Office.Interop.Excel
 
         internal (string What, XlFindLookIn LookIn, XlLookAt LookAt) LastFind { get; set; }
 
-        /// <summary>
-        /// The range of the last Cut; it would move on a paste, which the stand-in doesn't offer.
-        /// </summary>
-        internal Range CutRange { get; set; }
-
         internal void RecordUndo(Action undo)
         {
             _undo = undo;
@@ -157,11 +151,11 @@ namespace Microsoft.Office.Interop.Excel
 
         internal void Activate(Workbook workbook)
         {
-            if (_activeWorkbook == workbook)
+            if (ActiveWorkbook == workbook)
             {
                 return;
             }
-            _activeWorkbook = workbook;
+            ActiveWorkbook = workbook;
             if (workbook != null && EnableEvents)
             {
                 WorkbookActivate?.Invoke(workbook);
@@ -255,8 +249,9 @@ namespace Microsoft.Office.Interop.Excel
         /// </summary>
         public double CountIf(Range range, object criteria)
         {
+            var criterion = Convert.ToString(criteria, CultureInfo.CurrentCulture);
             return ((CellRange)range).UsedCells()
-                .Count(cell => string.Equals(cell.Value.ToString(CultureInfo.CurrentCulture), Convert.ToString(criteria, CultureInfo.CurrentCulture), StringComparison.OrdinalIgnoreCase));
+                .Count(cell => string.Equals(cell.Value.ToString(CultureInfo.CurrentCulture), criterion, StringComparison.OrdinalIgnoreCase));
         }
     }
 }

@@ -186,13 +186,13 @@ namespace Microsoft.Office.Interop.Excel
             set
             {
                 var area = Area;
+                object[,] values = value as object[,];
                 var before = new List<(IXLCell Cell, object Value)>();
                 for (int row = 1; row <= area.RowCount(); row++)
                 {
                     for (int column = 1; column <= area.ColumnCount(); column++)
                     {
                         var cell = area.Cell(row, column);
-                        object[,] values = value as object[,];
                         if (values != null && (row > values.GetLength(0) || column > values.GetLength(1)))
                         {
                             continue;
@@ -479,11 +479,10 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>
-        /// Nothing moves until a paste, as in the host; the cells only become the cut range.
+        /// Nothing moves until a paste, as in the host, and the stand-in offers no paste.
         /// </summary>
         public void Cut()
         {
-            Sheet.Application.CutRange = this;
         }
 
         /// <summary>

@@ -13,7 +13,6 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbook
     {
         private readonly Dictionary<IXLWorksheet, Worksheet> _sheets = new Dictionary<IXLWorksheet, Worksheet>();
-        private Worksheet _activeSheet;
         private bool _readOnly;
 
         internal Workbook(Application application, XLWorkbook book, string fullName, bool readOnly)
@@ -22,7 +21,7 @@ namespace Microsoft.Office.Interop.Excel
             Book = book;
             FullName = fullName;
             _readOnly = readOnly;
-            _activeSheet = Sheet(book.Worksheets.FirstOrDefault(sheet => sheet.TabActive) ?? book.Worksheet(1));
+            ActiveSheet = Sheet(book.Worksheets.FirstOrDefault(sheet => sheet.TabActive) ?? book.Worksheet(1));
         }
 
         internal XLWorkbook Book { get; }
@@ -41,7 +40,7 @@ namespace Microsoft.Office.Interop.Excel
 
         public dynamic CustomDocumentProperties => new DocumentProperties(this);
 
-        internal Worksheet ActiveSheet => _activeSheet;
+        internal Worksheet ActiveSheet { get; private set; }
 
         public void Activate()
         {
@@ -110,7 +109,7 @@ namespace Microsoft.Office.Interop.Excel
             Activate();
             if (ActiveSheet != sheet)
             {
-                _activeSheet = sheet;
+                ActiveSheet = sheet;
                 Application.OnSheetActivate(sheet);
             }
         }
