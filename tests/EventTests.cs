@@ -35,6 +35,7 @@ namespace IxreVio.Excel.Tests
             var workbook = Excel.Workbooks.Add();
             bool veto = true;
             Excel.OnWorkbookClose += (sender, e) => e.Cancel = veto;
+            workbook.Application.OnWorkbookClose += (sender, e) => _raised.Add("close " + e.Workbook.Name);
 
             workbook.Close();
             Assert.Single(Excel.Workbooks);
@@ -42,6 +43,7 @@ namespace IxreVio.Excel.Tests
             veto = false;
             workbook.Close();
             Assert.Empty(Excel.Workbooks);
+            Assert.Equal(new[] { "close Book1", "close Book1" }, _raised);
         }
 
         [Fact]

@@ -54,13 +54,13 @@ namespace IxreVio.Excel.Tests
         }
 
         [Fact]
-        public void ProbingEditModeLeavesTheApplicationInteractive()
+        public void ProbingEditModeLeavesInteractiveAsItWas()
         {
             var excel = (ExcelApplication)Excel;
             excel.Interactive = false;
 
             Assert.False(excel.EditModeActivated);
-            Assert.True(excel.Interactive);
+            Assert.False(excel.Interactive);
         }
 
         [Fact]

@@ -19,14 +19,9 @@ namespace IxreVio.Excel
         private Excel.Application _excel;
         private readonly Process _process;
 
-        public ExcelApplication()
+        // Creates a new instance, so no running instance is attached to.
+        public ExcelApplication() : this(new Excel.Application())
         {
-            // Creates a new instance, so no running instance is attached to.
-            _excel = new Excel.Application();
-            _excel.WorkbookOpen += _excel_WorkbookOpen;
-            _excel.WorkbookActivate += _excel_WorkbookActivate;
-            _excel.SheetActivate += _excel_SheetActivate;
-            _excel.WorkbookBeforeClose += _excel_WorkbookBeforeClose;
             _excel.WindowState = Excel.XlWindowState.xlNormal;
             // The process id is read from the main window handle; it is what QuitExcelInternal
             // later waits on and kills.
@@ -41,6 +36,10 @@ namespace IxreVio.Excel
         public ExcelApplication(Excel.Application excel)
         {
             _excel = excel;
+            _excel.WorkbookOpen += _excel_WorkbookOpen;
+            _excel.WorkbookActivate += _excel_WorkbookActivate;
+            _excel.SheetActivate += _excel_SheetActivate;
+            _excel.WorkbookBeforeClose += _excel_WorkbookBeforeClose;
         }
 
         public bool IsBackStageVisible { get; set; }
@@ -61,10 +60,9 @@ namespace IxreVio.Excel
             {
                 try
                     {
+                    bool interactive = _excel.Interactive;
                     _excel.Interactive = false;
-                    // Restores Interactive to true, so reading this property leaves the instance
-                    // interactive even if it was false before.
-                    _excel.Interactive = true;
+                    _excel.Interactive = interactive;
 
                     return false;
                 }
