@@ -48,12 +48,14 @@ namespace IxreVio.Excel.Tests
         }
 
         [Fact]
-        public void ASingleCellHasAScalarValueAndNoArray()
+        public void ASingleCellOrAnEmptySheetReadsAsAOneByOneArray()
         {
+            Assert.Null(_sheet.UsedRangeArray[1, 1]);
             _sheet.Cells[1, 1].Value = "only";
 
             Assert.Equal("only", _sheet.UsedRange.Value2);
-            Assert.ThrowsAny<Exception>(() => _sheet.UsedRangeArray);
+            Assert.Equal("only", _sheet.UsedRangeArray[1, 1]);
+            Assert.Single(_sheet.UsedRangeArray);
         }
 
         [Fact]

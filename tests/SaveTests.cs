@@ -18,6 +18,8 @@ namespace IxreVio.Excel.Tests
             Assert.DoesNotContain("macroEnabled", ContentTypes("plain.xlsx"));
             workbook.SaveAs(Path.Combine(Folder, "macros.xlsm"));
             Assert.Contains("macroEnabled", ContentTypes("macros.xlsm"));
+            workbook.SaveAs(Path.Combine(Folder, "other.XLSM"));
+            Assert.Contains("macroEnabled", ContentTypes("other.XLSM"));
             workbook.SaveAs(Path.Combine(Folder, "other.XLSX"));
 
             Assert.Equal(Path.Combine(Folder, "other.XLSX"), workbook.FullName);

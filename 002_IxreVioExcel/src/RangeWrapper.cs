@@ -207,7 +207,7 @@ namespace IxreVio.Excel
 
 		IExcelRange IExcelRange.this[string address] => new RangeWrapper(_range.Range[address]);
 
-		IExcelRange IExcelRange.this[string start, string end] => new RangeWrapper(_range[start, end]);
+		IExcelRange IExcelRange.this[string start, string end] => new RangeWrapper(_range.Range[start, end]);
 
 		/// <summary>
 		/// Both arguments must be RangeWrapper instances, otherwise the cast throws
@@ -226,13 +226,13 @@ namespace IxreVio.Excel
 		public IExcelRange this[int row, int column]
 		{
 			get { return new RangeWrapper(_range[row, column]); }
-			set { _range[row, column] = value; }
+			set { _range[row, column] = value.Value; }
 		}
 
 		public IExcelRange this[int row, string column]
 		{
 			get { return new RangeWrapper(_range[row, column]); }
-			set { _range[row, column] = value; }
+			set { _range[row, column] = value.Value; }
 		}
 
 		public void Clear()

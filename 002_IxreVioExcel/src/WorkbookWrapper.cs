@@ -144,17 +144,15 @@ namespace IxreVio.Excel
         {
             using (new ExcelAlertsDisabler(Application))
             {
-                // The extension match is case-sensitive, so ".XLSX" falls through to the last
-                // branch.
                 var extension = Path.GetExtension(path);
-                if (extension.Equals(".xlsm"))
+                if (extension.Equals(".xlsm", StringComparison.OrdinalIgnoreCase))
                 {
                     _workbook.SaveAs(path, ExcelOffice.XlFileFormat.xlOpenXMLWorkbookMacroEnabled,
                         Type.Missing,
                         Type.Missing, Type.Missing, Type.Missing, ExcelOffice.XlSaveAsAccessMode.xlNoChange,
                         Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
                 }
-                else if (extension.Equals(".xlsx"))
+                else if (extension.Equals(".xlsx", StringComparison.OrdinalIgnoreCase))
                 {
                     _workbook.SaveAs(path, ExcelOffice.XlFileFormat.xlOpenXMLWorkbook,
                         Type.Missing,

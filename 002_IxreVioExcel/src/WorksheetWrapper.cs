@@ -112,8 +112,8 @@ namespace IxreVio.Excel
         }
 
         /// <summary>
-        /// When the used range is a single cell, Value2 is not an array and this assignment fails
-        /// at run time.
+        /// When the used range is a single cell, Value2 is not an array; its value is handed back
+        /// as a one-by-one array that counts from 1.
         /// </summary>
         public object[,] UsedRangeArray
         {
@@ -128,7 +128,14 @@ namespace IxreVio.Excel
                  * Specifically, if the cells in UsedRange are empty,
                  * UsedRange.Value2 is a string with empty contents.
                  */
-                return _sheet.UsedRange.Value2;
+                object value = _sheet.UsedRange.Value2;
+                if (value is object[,] values)
+                {
+                    return values;
+                }
+                var single = (object[,])Array.CreateInstance(typeof(object), new[] { 1, 1 }, new[] { 1, 1 });
+                single[1, 1] = value;
+                return single;
             }
         }
     }

@@ -545,7 +545,7 @@ namespace Microsoft.Office.Interop.Excel
 
         /// <summary>
         /// One index picks a row of Rows, a column of Columns ("B", "B:D" or 2) or the n-th cell;
-        /// two pick the cell at that row and column, or the range between two addresses.
+        /// two pick the cell at that row and column.
         /// </summary>
         private CellRange At(object first, object second)
         {
@@ -569,10 +569,6 @@ namespace Microsoft.Office.Interop.Excel
                 }
                 int index = Convert.ToInt32(first) - 1;
                 return Cell(index / columns + 1, index % columns + 1);
-            }
-            if (first is string start && !int.TryParse(start, out _))
-            {
-                return (CellRange)Range[first, second];
             }
             return Cell(Convert.ToInt32(first), second is string letter ? XLHelper.GetColumnNumberFromLetter(letter) : Convert.ToInt32(second));
         }

@@ -53,7 +53,7 @@ namespace Microsoft.Office.Interop.Excel
             {
                 throw new COMException($"'{Name}' is read-only: save it under another name.");
             }
-            SaveAs(FullName, Path.GetExtension(FullName) == ".xlsm" ? XlFileFormat.xlOpenXMLWorkbookMacroEnabled : XlFileFormat.xlOpenXMLWorkbook);
+            SaveAs(FullName, Path.GetExtension(FullName).Equals(".xlsm", StringComparison.OrdinalIgnoreCase) ? XlFileFormat.xlOpenXMLWorkbookMacroEnabled : XlFileFormat.xlOpenXMLWorkbook);
         }
 
         /// <summary>
