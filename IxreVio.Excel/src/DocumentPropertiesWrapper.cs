@@ -38,12 +38,12 @@ namespace IxreVio.Excel
         /// without conversion.
         /// </summary>
         public IDocumentProperty Add(string propertyName,
-                                     bool someBool,
-                                     Enumerations.OfficeDocumentProperties documentProperty,
+                                     bool linkToContent,
+                                     Enumerations.OfficeDocumentProperties propertyType,
                                      string value) =>
             new DocumentPropertyWrapper(_customDocumentProperties.Add(propertyName,
-                                                                      someBool,
-                                                                      documentProperty,
+                                                                      linkToContent,
+                                                                      propertyType,
                                                                       value));
 
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();

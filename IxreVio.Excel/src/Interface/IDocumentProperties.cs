@@ -8,6 +8,6 @@ namespace IxreVio.Excel.Interface
     /// </summary>
     public interface IDocumentProperties : IEnumerable<IDocumentProperty>
     {
-        IDocumentProperty Add(string propertyName, bool b, OfficeDocumentProperties msoPropertyTypeString, string version);
+        IDocumentProperty Add(string propertyName, bool linkToContent, OfficeDocumentProperties propertyType, string value);
     }
 }

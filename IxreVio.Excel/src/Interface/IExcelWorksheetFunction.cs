@@ -6,6 +6,6 @@ namespace IxreVio.Excel.Interface
     /// </summary>
     public interface IExcelWorksheetFunction
     {
-        int CountIf(IExcelRange rowRange, string s);
+        int CountIf(IExcelRange rowRange, string lookFor);
     }
 }

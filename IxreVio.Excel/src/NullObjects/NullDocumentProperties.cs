@@ -25,8 +25,8 @@ namespace IxreVio.Excel.NullObjects
         /// Adds nothing; the caller gets the shared NullDocumentProperty, so a later enumeration is
         /// still empty.
         /// </summary>
-        public IDocumentProperty Add(string propertyName, bool b,
-            OfficeDocumentProperties msoPropertyTypeString, string version)
+        public IDocumentProperty Add(string propertyName, bool linkToContent,
+            OfficeDocumentProperties propertyType, string value)
         {
             return NullDocumentProperty.Instance;
         }
