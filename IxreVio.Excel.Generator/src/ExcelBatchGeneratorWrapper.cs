@@ -122,12 +122,12 @@ namespace IxreVio.Excel.Generator {
       var projectManager = new ProjectManager { LockProjectByDefault = false };
 
       Project project = projectManager.GetProject(prjPath);
-      bool isOpen = false;
+      bool openedHere = false;
       // Not already open: open it here and close it again, so the check leaves no extra project
       // open.
       if (project == null)
       {
-        isOpen = true;
+        openedHere = true;
         project = projectManager.OpenProject(prjPath);
       }
       if (project == null)
@@ -137,13 +137,13 @@ namespace IxreVio.Excel.Generator {
       // A library project does not count as an existing project.
       if (project.TypeOfProject == Project.ProjectType.Library)
       {
-        if (isOpen)
+        if (openedHere)
         {
           project.Close();
         }
         return false;
       }
-      if (isOpen)
+      if (openedHere)
       {
         project.Close();
       }
