@@ -54,8 +54,7 @@ namespace IxreVio.Excel.Generator
       {
         foreach (IWorksheet worksheet in _allWorksheets)
         {
-          var sheetName = worksheet.Name;
-          if (worksheetNames.Contains(sheetName))
+          if (worksheetNames.Contains(worksheet.Name))
           {
             resultList.Add(worksheet);
           }

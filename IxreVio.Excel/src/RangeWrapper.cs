@@ -61,11 +61,7 @@ namespace IxreVio.Excel
 
 		public HorizontalAlignments HorizontalAlignment
 		{
-			set
-			{
-				var xlAlignment = (XlTool.XlHAlign)value;
-				_range.HorizontalAlignment = xlAlignment;
-			}
+			set { _range.HorizontalAlignment = (XlTool.XlHAlign)value; }
 		}
 
 		public IExcelBorders Borders => new BordersWrapper(_range.Borders);
@@ -245,8 +241,7 @@ namespace IxreVio.Excel
 		/// </summary>
 		public IExcelRange Find(string what, LookAt lookAt, FindLookIn lookIn)
 		{
-			XlTool.Range res = null;
-			res = _range.Find(what, System.Type.Missing, (XlTool.XlFindLookIn)lookIn, (XlTool.XlLookAt)lookAt);
+			XlTool.Range res = _range.Find(what, System.Type.Missing, (XlTool.XlFindLookIn)lookIn, (XlTool.XlLookAt)lookAt);
 
 			if (res != null)
 				return new RangeWrapper(res);

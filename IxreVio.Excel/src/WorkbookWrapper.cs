@@ -24,14 +24,6 @@ namespace IxreVio.Excel
         {
             get
             {
-                var customList = new System.Collections.Generic.List<IDocumentProperty>();
-                // The list built in this loop is not what the getter returns; the returned wrapper
-                // takes the raw collection instead.
-                foreach (var property in _workbook.CustomDocumentProperties)
-                {
-                    customList.Add(new DocumentPropertyWrapper(property));
-                }
-
                 return new DocumentPropertiesWrapper(_workbook.CustomDocumentProperties);
             }
         }
