@@ -31,8 +31,7 @@ namespace IxreVio.Excel.Generator
       // With no worksheets left after filtering, no XML file is written at all.
       if (worksheets.Count > 0)
       {
-        SchematicXmlDocumentCreator schematicXmlDocumentCreator
-        = new SchematicXmlDocumentCreator(_readOnlySettingsDao);
+        SchematicXmlDocumentCreator schematicXmlDocumentCreator = new SchematicXmlDocumentCreator(_readOnlySettingsDao);
         schematicXmlDocumentCreator.CreateTypicalXmlFile(worksheets, _projectLinkPath, targetXmlPath, createNewSchematics);
       }
     }
@@ -60,7 +59,8 @@ namespace IxreVio.Excel.Generator
           }
         }
       }
-      else {
+      else
+      {
         // An empty name list selects every worksheet in the workbook.
         resultList.AddRange(_allWorksheets);
       }
@@ -76,7 +76,8 @@ namespace IxreVio.Excel.Generator
         // once per hidden sheet, without its name.
         if ((WorksheetVisibility)worksheet.Visible != Interface.WorksheetVisibility.Visible)
         {
-          if (showHiddenWorksheetMessageWhileCustomGeneration) { 
+          if (showHiddenWorksheetMessageWhileCustomGeneration)
+          {
             Console.WriteLine(Strings.HiddenTypicalGenerationMessage);
           }
           continue; // skip hidden typicals

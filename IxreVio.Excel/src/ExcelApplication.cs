@@ -44,22 +44,23 @@ namespace IxreVio.Excel
 
         public bool IsBackStageVisible { get; set; }
 
-        public bool Interactive { 
-            get => _excel.Interactive; 
-            set => _excel.Interactive = value; 
+        public bool Interactive
+        {
+            get => _excel.Interactive;
+            set => _excel.Interactive = value;
         }
 
         /// <summary>
         /// Determines if Excel is in EditMode
         /// </summary>
         public bool EditModeActivated
-            {
+        {
             // Probes edit mode by toggling Interactive: the set throws while a cell is being
             // edited, and the throw is read as edit mode.
             get
             {
                 try
-                    {
+                {
                     bool interactive = _excel.Interactive;
                     _excel.Interactive = false;
                     _excel.Interactive = interactive;
@@ -67,7 +68,7 @@ namespace IxreVio.Excel
                     return false;
                 }
                 catch (Exception)
-                    {
+                {
                     return true;
                 }
             }
@@ -146,19 +147,15 @@ namespace IxreVio.Excel
             QuitExcelInternal();
         }
 
-       
         public void Show()
         {
-
-                _excel.Visible = true;
-          
-          
+            _excel.Visible = true;
         }
 
         public IWorkbook ActiveWorkbook
         {
             get
-                        {
+            {
                 // Returns the shared null workbook when none is active, first pointing it back at
                 // this instance so callers can still reach the application.
                 if (_excel.ActiveWorkbook == null)
@@ -172,19 +169,14 @@ namespace IxreVio.Excel
         }
 
         public IWorksheet ActiveSheet
-
         {
-            get {
-
-            
+            get
+            {
                 if (_excel.ActiveSheet is null)
                     return NullWorksheet.Instance;
                 return new WorksheetWrapper(_excel.ActiveSheet);
             }
-                
-                
-           }
-        
+        }
 
         public IWorksheet GetWorksheet(string worksheetName)
         {
@@ -243,13 +235,10 @@ namespace IxreVio.Excel
 
         public bool ScreenUpdating
         {
-            get 
-
+            get
             {
-
                 return _excel.ScreenUpdating;
-                    
-                    }
+            }
             set
             {
                 _excel.ScreenUpdating = value;
@@ -310,7 +299,6 @@ namespace IxreVio.Excel
 
         [DllImport("user32.dll", SetLastError = true)]
         static extern uint GetWindowThreadProcessId(IntPtr hWnd, out int lpdwProcessId);
-                   
 
         public object Run(object macro, object parameter)
         {
@@ -336,15 +324,15 @@ namespace IxreVio.Excel
                 workbook.Close();
             }
         }
-                    
+
         /// <summary>
         /// Shutdown order matters: close workbooks, quit, release the COM reference, then wait
         /// briefly so the process can exit by itself before it is killed.
         /// </summary>
         private void QuitExcelInternal()
-                            {
-                            try
-                            {
+        {
+            try
+            {
                 if (_excel != null)
                 {
                     CloseAllWorkbooks();
@@ -356,8 +344,6 @@ namespace IxreVio.Excel
                     // finally block.
                     _process.WaitForExit(400);
                 }
-
-
             }
             catch (Exception)
             {

@@ -21,15 +21,15 @@ namespace IxreVio.Excel
 
         public int Type => _validation.Type;
 
-        public  bool IgnoreBlank { set => _validation.IgnoreBlank = value; }
+        public bool IgnoreBlank { set => _validation.IgnoreBlank = value; }
 
-        public  bool InCellDropdown { set => _validation.InCellDropdown = value; }
+        public bool InCellDropdown { set => _validation.InCellDropdown = value; }
 
         /// <summary>
         /// Parameter order differs from the host call: the operator goes before formula1 there, and
         /// the second formula is always omitted.
         /// </summary>
-        public  void Add(DVType type, DVAlertStyle alertStyle, string formula1, FormatConditionOperator conditionOperator)
+        public void Add(DVType type, DVAlertStyle alertStyle, string formula1, FormatConditionOperator conditionOperator)
         {
             // The enum casts assume the local enums share the host's numeric values.
             _validation.Add((Excel.XlDVType)type, (Excel.XlDVAlertStyle)alertStyle, (Excel.XlFormatConditionOperator)conditionOperator, formula1, System.Type.Missing);

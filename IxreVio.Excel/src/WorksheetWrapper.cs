@@ -8,7 +8,6 @@ namespace IxreVio.Excel
     /// Wraps one interop worksheet; Cells and Range both wrap the same Cells collection.
     /// </summary>
     internal class WorksheetWrapper : IWorksheet
-
     {
         public string Name
         {

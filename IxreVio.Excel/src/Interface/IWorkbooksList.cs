@@ -7,6 +7,6 @@ namespace IxreVio.Excel.Interface
     /// </summary>
     public interface IWorkbooksList : IEnumerable<IWorkbook>
     {
-        IWorkbook Add()
-;   }
+        IWorkbook Add();
+    }
 }
