@@ -11,8 +11,8 @@ namespace IxreVio.Excel
     using Excel = Microsoft.Office.Interop.Excel;
 
     /// <summary>
-    /// Wraps one spreadsheet instance started by this class and keeps its process so shutdown can
-    /// kill it if it lingers after Quit.
+    /// Wraps one spreadsheet instance. One that this class starts keeps its process, so shutdown
+    /// can kill it if it lingers after Quit.
     /// </summary>
     public class ExcelApplication : IExcelApplication
     {
